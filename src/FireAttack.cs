@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// All behaviour comes from Attacks, set through its fields.
+/// </summary>
+public class FireAttack :Attacks
+{
+    
+}
