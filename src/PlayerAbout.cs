@@ -107,15 +107,14 @@ public class PlayerAbout : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows minutes:seconds, so 125.7 gives "02:05". Zero padding comes from the values of the
-    /// previous call.
+    /// Shows minutes:seconds, so 125.7 gives "02:05".
     /// </summary>
     private void timemanager()
     {
-        if (timer[0] < 10) { time0[0] = "0"; } else time0[0] = null;
-        if (timer[1] < 10) { time0[1] = "0"; } else time0[1] = null;
         timer[1] = time % resettime;
         timer[0] = time / resettime;
+        if (timer[0] < 10) { time0[0] = "0"; } else time0[0] = null;
+        if (timer[1] < 10) { time0[1] = "0"; } else time0[1] = null;
         timetext.text = time0[0] + Mathf.FloorToInt(timer[0]).ToString() + ":" + time0[1] + Mathf.FloorToInt(timer[1]).ToString();
     }
 }

@@ -34,7 +34,7 @@ public class AttackManager : MonoBehaviour
         int x = 0;
         foreach (CdTime i in AttacksCdTime)
         {
-            if (time >= i.OnTime)
+            if (Attack[x] != null && time >= i.OnTime)
             {
                 attack(Attack[x]);
                 // Adding Delay keeps a fixed schedule. After a long gap, each slot fires at most

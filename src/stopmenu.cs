@@ -8,7 +8,7 @@ public class stopmenu : MonoBehaviour
 
     bool playing = true;
 
-    void start()
+    void Start()
     {
         openmenu.SetActive(false);
     }
