@@ -178,7 +178,7 @@ namespace UnityEngine
         {
             foreach (Coroutine coroutine in coroutines.ToList())
             {
-                if (coroutine.owner.destroyed || coroutine.owner.gameObject.destroyed) coroutine.done = true;
+                if (coroutine.owner.destroyed) coroutine.done = true;
                 else if (coroutine.frame < frame && Time.Now + 1e-6 >= coroutine.resumeAt) Step(coroutine);
             }
             coroutines.RemoveAll(c => c.done);
@@ -215,6 +215,7 @@ namespace UnityEngine
                 }
         }
 
+        // A destroyed component is passed over by GetComponent, messages and physics.
         private static void DestroyNow(Object obj)
         {
             if (obj.destroyed) return;
@@ -226,7 +227,6 @@ namespace UnityEngine
                 gameObject.transform.parentTransform?.children.Remove(gameObject.transform);
                 objects.Remove(gameObject);
             }
-            else if (obj is Component component) component.owner.components.Remove(component);
         }
     }
 

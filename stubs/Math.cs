@@ -21,7 +21,14 @@ namespace UnityEngine
 
         public float magnitude => (float)Math.Sqrt(sqrMagnitude);
 
-        public Vector2 normalized => magnitude > 1e-5f ? new Vector2(x / magnitude, y / magnitude) : zero;
+        public Vector2 normalized
+        {
+            get
+            {
+                float length = magnitude;
+                return length > 1e-5f ? new Vector2(x / length, y / length) : zero;
+            }
+        }
 
         public static float Distance(Vector2 a, Vector2 b) => (a - b).magnitude;
 
@@ -67,7 +74,14 @@ namespace UnityEngine
 
         public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
 
-        public Vector3 normalized => magnitude > 1e-5f ? this * (1 / magnitude) : new Vector3(0, 0, 0);
+        public Vector3 normalized
+        {
+            get
+            {
+                float length = magnitude;
+                return length > 1e-5f ? this * (1 / length) : new Vector3(0, 0, 0);
+            }
+        }
 
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 
