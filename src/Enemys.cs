@@ -17,12 +17,12 @@ public abstract class Enemys : MonoBehaviour
     private Vector3 playerpos;
 
     public SpriteRenderer spriteRenderer;
-
+    private Color originalColor;
 
 
     protected void Start()
     {
-        
+        originalColor = spriteRenderer.color;
     }
 
     protected void Update()
@@ -63,8 +63,6 @@ public abstract class Enemys : MonoBehaviour
     }
     private IEnumerator BeHit()
     {
-        Color originalColor = spriteRenderer.color;
-
         for (int i = 0; i < 2; i++)
         {
             // Alpha 0 hides the sprite, so each hit blinks it twice over 0.8 seconds.

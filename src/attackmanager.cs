@@ -18,7 +18,7 @@ public class AttackManager : MonoBehaviour
 
     private void Start()
     {
-        
+        time=Time.time;
         AddAttack(1);
         AddAttack(3);
     }

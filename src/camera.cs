@@ -24,15 +24,18 @@ public class camera : MonoBehaviour
         }
         if (shakeTimer > 0)
         {
-            // Adds a random offset of up to 0.1 units each step while the timer runs.
-            transform.position += Random.insideUnitSphere * 0.1f;
+            // Moves up to 0.1 units from the position saved by shake each step while the timer runs,
+            // then goes back to it.
+            transform.position = originalPosition + Random.insideUnitSphere * 0.1f;
             shakeTimer -= Time.deltaTime;
+            if (shakeTimer <= 0) transform.position = originalPosition;
         }
     }
 
     public void shake()
     {
-        originalPosition = transform.position;
+        // A shake during a shake keeps the position saved by the first.
+        if (shakeTimer <= 0) originalPosition = transform.position;
         shakeTimer = 0.3f;
     }
 

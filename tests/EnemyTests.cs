@@ -17,6 +17,7 @@ public class EnemyTests
         Play.Frames(10);
         Assert.Equal(distance - 10 * 0.03f, Vector2.Distance(enemy.transform.position, Vector2.zero), 3);
 
+        Color own = enemy.spriteRenderer.color;
         enemy.TakeDamage(5);
         Assert.Equal(15, enemy.HP);
         Assert.Equal(0, enemy.spriteRenderer.color.a);
@@ -26,6 +27,12 @@ public class EnemyTests
         Assert.Equal(1, enemy.spriteRenderer.color.a);
         Play.Frames(16);
         Assert.False(number);
+
+        // A hit while the first blink hides the sprite still ends in the sprite's own colour.
+        Assert.Equal(0, enemy.spriteRenderer.color.a);
+        enemy.TakeDamage(1);
+        Play.Frames(50);
+        Assert.Equal(own, enemy.spriteRenderer.color);
 
         string output = Play.Output(() =>
         {

@@ -7,11 +7,13 @@ public class MenuTests
     public void Main_menu_starts_the_game_and_quits()
     {
         Play.Scene("menu");
-        Play.Frames(1);
+        Play.Frames(500);
         Play.Get<menu>().start();
-        Play.Frames(1);
+        Play.Frames(3);
         Assert.Equal("new-menu", Engine.Scene);
         Assert.NotNull(Play.Named("Player"));
+        // Ten seconds in the menu bring no burst of catch-up shots: the fire has shot once.
+        Assert.Single(Play.All<FireAttack>());
 
         Play.Scene("menu");
         Play.Get<menu>().quit();
