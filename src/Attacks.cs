@@ -16,10 +16,10 @@ public abstract class Attacks:MonoBehaviour
         // Non-continued attacks destroy themselves after delaytime. Continued ones never do here.
         if (!continued)
         {
-            StartCoroutine(WaitOneSecond());
+            StartCoroutine(DestroyAfterDelay());
         }
     }
-    private IEnumerator WaitOneSecond()
+    private IEnumerator DestroyAfterDelay()
     {
         yield return new WaitForSeconds(delaytime);
         Destroy(gameObject);

@@ -30,11 +30,11 @@ public class EnemyCactus : Enemys
             Debug.Log("be hit");
             // Disables this collider at once, so a contact hits only once per AtttackCd. The other
             // collider's parent must hold PlayerAbout.
-            StartCoroutine(WaitOneSecond());
+            StartCoroutine(AttackCooldown());
             other.transform.parent.GetComponent<PlayerAbout>().hpdata(-this.Attacks);
         }
     }
-    private IEnumerator WaitOneSecond()
+    private IEnumerator AttackCooldown()
     {
         GetComponent<Collider2D>().enabled = false;
         yield return new WaitForSeconds(AtttackCd);

@@ -88,9 +88,9 @@ public class PlayerAbout : MonoBehaviour
     {
         ani.SetBool("attack", true);
         // The attack flag is cleared 2 seconds later.
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(EndAttackAni());
     }
-    private IEnumerator WaitOneSecond()
+    private IEnumerator EndAttackAni()
     {
         yield return new WaitForSeconds(2);
         ani.SetBool("attack", false);

@@ -10,19 +10,19 @@ public class Radiation : Attacks
         // Set before base.Start, so the base never schedules self-destroy.
         continued = true;
         base.Start();
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(PulseCollider());
     }
 
     /// <summary>
     /// The collider turns off and on every delaytime, so enemies inside get a fresh trigger enter
     /// and are hit again.
     /// </summary>
-    private IEnumerator WaitOneSecond()
+    private IEnumerator PulseCollider()
     {
         GetComponent<Collider2D>().enabled = false;
         yield return new WaitForSeconds(delaytime);
         GetComponent<Collider2D>().enabled = true;
         yield return new WaitForSeconds(delaytime);
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(PulseCollider());
     }
 }
