@@ -97,7 +97,7 @@ public class PlayerAbout : MonoBehaviour
     }
     private void Update()
     {
-        hpbar.fillAmount = (float)this.HP / (float)this.maxHP;
+        hpbar.fillAmount = (float)this.HP / this.maxHP;
         xpbar.fillAmount = (float)this.XP / maxXP;
         hptext.text = this.HP.ToString() + "/" + this.maxHP.ToString();
         xptext.text = this.XP.ToString() + "/" + this.maxXP.ToString();

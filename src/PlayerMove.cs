@@ -12,7 +12,7 @@ public class PlayerMove : MonoBehaviour
     public float degrees;
     public float Absnum;
     private float angle;
-    private Vector3 mousPosMemory = new Vector3(0, 0, 0);
+    private Vector3 mousePosMemory = new Vector3(0, 0, 0);
     private Vector2 facingMemory = new Vector2(0, 0);
     private string input;
     
@@ -30,7 +30,7 @@ public class PlayerMove : MonoBehaviour
         Vector3 mouseoffset = mousePos - playerpos;
         // The source that changed last sets input. Until either changes, input is null and angle
         // stays 0.
-        if (mousePos != mousPosMemory){input = "mouse";mousPosMemory = mousePos;}
+        if (mousePos != mousePosMemory){input = "mouse";mousePosMemory = mousePos;}
         if (facing != facingMemory){input = "key";facingMemory = facing;}
         switch (input)
         {
@@ -41,19 +41,19 @@ public class PlayerMove : MonoBehaviour
         }
         // Angle in 22.5° steps, from -8 to 8. For example, 45° gives 2 and -135° gives -6.
         degrees = angle / 22.5f;
-        Absnum = (float)Math.Abs(degrees);
+        Absnum = Math.Abs(degrees);
     }
 
     private void FixedUpdate()
     {
-        float mouseangle = (float)Math.Abs(angle);
+        float absAngle = Math.Abs(angle);
         // Exactly 90 leaves flipX unchanged.
-        if(mouseangle < 90){GetComponent<SpriteRenderer>().flipX = false;}
-        else if(mouseangle > 90){GetComponent<SpriteRenderer>().flipX = true;}
+        if(absAngle < 90){GetComponent<SpriteRenderer>().flipX = false;}
+        else if(absAngle > 90){GetComponent<SpriteRenderer>().flipX = true;}
         Vector2 playerposition = transform.position;
-        Vector2 endthe= playerposition + move;
+        Vector2 endPosition= playerposition + move;
         // The step is capped at speed*0.01, so while that is under 1, diagonal input is no faster
         // than straight.
-        transform.position = Vector2.MoveTowards(playerposition,endthe ,speed*0.01f);
+        transform.position = Vector2.MoveTowards(playerposition,endPosition ,speed*0.01f);
     }
 }
