@@ -10,9 +10,9 @@ public class EnemySpawn : MonoBehaviour
     public bool EneSpawn;
     public GameObject EnemyManager;
     private float spawntime =10;
-    private int spawnhow=5;
+    private int spawnCount=5;
     private float time;
-    private float datatime=3;
+    private float nextSpawnTime=3;
     
     private void Update()
     {
@@ -21,10 +21,10 @@ public class EnemySpawn : MonoBehaviour
             time = player.GetComponent<PlayerAbout>().time;
             // The first wave comes at 3 seconds of player time, then every 10 seconds (3, 13, 23).
             // At most one wave fires per frame.
-            if (time > datatime)
+            if (time > nextSpawnTime)
             {
                 spawn();
-                datatime += spawntime;
+                nextSpawnTime += spawntime;
             }
 
         }
@@ -33,7 +33,7 @@ public class EnemySpawn : MonoBehaviour
     private void spawn()
     {
 
-        for (int count = 0; count < spawnhow; count++)
+        for (int count = 0; count < spawnCount; count++)
         {
             // A random z rotation of this object picks a new spot for pos when pos sits under it.
             transform.rotation = Quaternion.Euler(0f, 0f, Random.Range(0,360));
