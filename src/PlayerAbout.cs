@@ -26,7 +26,7 @@ public class PlayerAbout : MonoBehaviour
     private int resettime = 60;
     private float BeHitFlashEnd;
     private float BeHitFlash = 0.5f;
-    private string[] time0 = new string[2];
+    private string[] zeroPad = new string[2];
     public GameObject RedScenes;
     public GameObject attacksmanager;
     public GameObject front;
@@ -113,8 +113,8 @@ public class PlayerAbout : MonoBehaviour
     {
         timer[1] = time % resettime;
         timer[0] = time / resettime;
-        if (timer[0] < 10) { time0[0] = "0"; } else time0[0] = null;
-        if (timer[1] < 10) { time0[1] = "0"; } else time0[1] = null;
-        timetext.text = time0[0] + Mathf.FloorToInt(timer[0]).ToString() + ":" + time0[1] + Mathf.FloorToInt(timer[1]).ToString();
+        if (timer[0] < 10) { zeroPad[0] = "0"; } else zeroPad[0] = null;
+        if (timer[1] < 10) { zeroPad[1] = "0"; } else zeroPad[1] = null;
+        timetext.text = zeroPad[0] + Mathf.FloorToInt(timer[0]).ToString() + ":" + zeroPad[1] + Mathf.FloorToInt(timer[1]).ToString();
     }
 }
