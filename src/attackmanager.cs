@@ -68,17 +68,17 @@ public class AttackManager : MonoBehaviour
         
     }
 
-    void attack(GameObject type)
+    void attack(GameObject prefab)
     {
         
-        GameObject x = Instantiate(type, front.transform);
+        GameObject attackObject = Instantiate(prefab, front.transform);
         // Attacks detach from front after spawning. Continued attacks instead follow the player,
         // centred on it.
-        x.transform.SetParent(gameObject.transform);
-        if (x.GetComponent<Attacks>().continued)
+        attackObject.transform.SetParent(gameObject.transform);
+        if (attackObject.GetComponent<Attacks>().continued)
         {
-            x.transform.SetParent(player.transform);
-            x.transform.position = player.transform.position;
+            attackObject.transform.SetParent(player.transform);
+            attackObject.transform.position = player.transform.position;
         }
         
         
