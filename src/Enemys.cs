@@ -54,10 +54,10 @@ public abstract class Enemys : MonoBehaviour
     {
         // The first child must hold TextMeshPro. The popup is moved under the AttackManager-tagged
         // object, so it stays put as the enemy moves or dies.
-        GameObject damages = Instantiate(Damage, transform);
-        damages.transform.GetChild(0).GetComponent<TMPro.TextMeshPro>().text = damage.ToString();
-        damages.transform.SetParent(GameObject.FindGameObjectWithTag("AttackManager").transform);
-        damages.transform.position = transform.position;
+        GameObject damagePopup = Instantiate(Damage, transform);
+        damagePopup.transform.GetChild(0).GetComponent<TMPro.TextMeshPro>().text = damage.ToString();
+        damagePopup.transform.SetParent(GameObject.FindGameObjectWithTag("AttackManager").transform);
+        damagePopup.transform.position = transform.position;
         HP -= damage;
         StartCoroutine(BeHit());
     }
