@@ -18,8 +18,8 @@ public class map : MonoBehaviour
     private GameObject[] maps;
     public GameObject ground;
     private int randomnum;
-    private int datax;
-    private int datay;
+    private int cellx;
+    private int celly;
     int maptype = 1;
     void LoadData()
     {
@@ -59,16 +59,16 @@ public class map : MonoBehaviour
             }
         }
         // Spawns cells Spawnx-1 to Spawnx+1 by Spawny-1 to Spawny+1.
-        datax = Spawnx - 1;
-        while (datax < Spawnx + 2)
+        cellx = Spawnx - 1;
+        while (cellx < Spawnx + 2)
         {
-            datay = Spawny - 1;
-            while (datay < Spawny + 2)
+            celly = Spawny - 1;
+            while (celly < Spawny + 2)
             {
                 spawn();
-                datay += 1;
+                celly += 1;
             }
-            datax += 1;
+            cellx += 1;
         }
     }
 
@@ -76,9 +76,9 @@ public class map : MonoBehaviour
     {
         // Cell (500,500) sits at the world origin. For example, cell (501,500) with mapwid 32
         // lands at x = 32.
-        int x = (datax-HorizontalLong/2) * mapwid;
-        int y = (datay-VerticalLong/2) * mapwid;
-        int n = randommap[datax, datay];
+        int x = (cellx-HorizontalLong/2) * mapwid;
+        int y = (celly-VerticalLong/2) * mapwid;
+        int n = randommap[cellx, celly];
         GameObject Map = Instantiate(maps[n],transform);
         Map.transform.position= new Vector3(x, y, 0);
         Map.transform.SetParent(ground.transform);
@@ -90,13 +90,12 @@ public class map : MonoBehaviour
     public void RMap()
     {
         Spawnx += 1;
-        datax = Spawnx + 1;
-        datay = Spawny;
-        datay = Spawny - 1;
-        while (datay < Spawny + 2)
+        cellx = Spawnx + 1;
+        celly = Spawny - 1;
+        while (celly < Spawny + 2)
         {
             spawn();
-            datay += 1;
+            celly += 1;
         }
     }
 
@@ -106,13 +105,12 @@ public class map : MonoBehaviour
     public void LMap()
     {
         Spawnx -= 1;
-        datax = Spawnx - 1;
-        datay = Spawny;
-        datay = Spawny - 1;
-        while (datay < Spawny + 2)
+        cellx = Spawnx - 1;
+        celly = Spawny - 1;
+        while (celly < Spawny + 2)
         {
             spawn();
-            datay += 1;
+            celly += 1;
         }
     }
     /// <summary>
@@ -121,13 +119,12 @@ public class map : MonoBehaviour
     public void UMap()
     {
         Spawny += 1;
-        datax = Spawnx;
-        datay = Spawny + 1;
-        datax = Spawnx - 1;
-        while (datax < Spawnx + 2)
+        celly = Spawny + 1;
+        cellx = Spawnx - 1;
+        while (cellx < Spawnx + 2)
         {
             spawn();
-            datax += 1;
+            cellx += 1;
         }
     }
     /// <summary>
@@ -136,13 +133,12 @@ public class map : MonoBehaviour
     public void DMap()
     {
         Spawny -= 1;
-        datax = Spawnx;
-        datay = Spawny - 1;
-        datax = Spawnx - 1;
-        while (datax < Spawnx + 2)
+        celly = Spawny - 1;
+        cellx = Spawnx - 1;
+        while (cellx < Spawnx + 2)
         {
             spawn();
-            datax += 1;
+            cellx += 1;
         }
     }
 }
