@@ -7,16 +7,16 @@ using UnityEngine;
 /// </summary>
 public class pointrote : MonoBehaviour
 {
-    GameObject pr;
+    GameObject playerObject;
     GameObject player;
     float angle;
     float Absnum;
     public int facing;
     private void FixedUpdate()
     {
-        pr = GameObject.FindGameObjectWithTag("Player");
-        angle = pr.GetComponent<PlayerMove>().degrees;
-        Absnum = pr.GetComponent<PlayerMove>().Absnum;
+        playerObject = GameObject.FindGameObjectWithTag("Player");
+        angle = playerObject.GetComponent<PlayerMove>().degrees;
+        Absnum = playerObject.GetComponent<PlayerMove>().Absnum;
         // Absnum below 1 or above 7 means within 22.5° of 0° or 180°. Values exactly 1, 3, 5 or 7
         // match no branch and keep the last rotation.
         if(Absnum>7 || Absnum < 1)
